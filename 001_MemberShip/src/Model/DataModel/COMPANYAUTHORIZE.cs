@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel.DataAnnotations;
 using SuperMap.RealEstate.MemberShip.Storage.Interface;
 using System.Runtime.Serialization;
-using SuperMap.RealEstate.MemberShip.Storage.Utility;
 using System.Runtime.Serialization.Json;
 using System.Xml.Serialization;
 

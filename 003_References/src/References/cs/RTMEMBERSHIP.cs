@@ -11,7 +11,6 @@ using SuperMap.RealEstate.MemberShip.History.Model;
 using SuperMap.RealEstate.MemberShip.History.Interface;
 using SuperMap.RealEstate.NetworkDeployed;
 using SuperMap.RealEstate.ServiceModel;
-using SuperMap.RealEstate.Core;
 using SuperMap.RealEstate.Data;
 
 namespace SuperMap.RealEstate.MemberShip.History.References

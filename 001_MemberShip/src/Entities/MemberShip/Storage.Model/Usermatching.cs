@@ -1,4 +1,3 @@
-using RealEstate.Core;
 
 
 namespace SuperMap.RealEstate.MemberShip.Storage.Interface

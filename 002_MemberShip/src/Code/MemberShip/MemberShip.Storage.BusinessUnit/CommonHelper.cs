@@ -12,7 +12,6 @@ using SuperMap.RealEstate.Web.Utility;
 using SuperMap.RealEstate.Web.UI.WebControls;
 using DataTable = System.Data.DataTable;
 using SuperMap.RealEstate.MemberShip.Storage.Model;
-using SuperMap.RealEstate.FrameWork.Model;
 using SuperMap.RealEstate.FrameWork.Business;
 
 

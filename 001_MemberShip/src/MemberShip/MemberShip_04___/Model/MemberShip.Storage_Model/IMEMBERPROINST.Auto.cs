@@ -1,6 +1,5 @@
 using System. ComponentModel;
 using System;
-using SuperMap.RealEstate.Core;
 
 namespace SuperMap.RealEstate.MemberShip.Storage.Interface
 {

@@ -1,5 +1,4 @@
 using System. ComponentModel;
-using SuperMap.RealEstate.Core;
 
 namespace SuperMap.RealEstate.MemberShip.Storage.Interface
 {

@@ -3,7 +3,6 @@ using SuperMap.RealEstate;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.MemberShip.Storage.Model;
 using SuperMap.RealEstate.MemberShip.Storage.Interface;
-using SuperMap.RealEstate.MemberShip.Storage.ModelTranslator;
 using System.ServiceModel;
 using System.Data;
 using SuperMap.RealEstate.NetworkDeployed;

@@ -1,4 +1,3 @@
-using SuperMap.Framework;
 
 namespace SuperMap.RealEstate.MemberShip.Storage.Interface
 {

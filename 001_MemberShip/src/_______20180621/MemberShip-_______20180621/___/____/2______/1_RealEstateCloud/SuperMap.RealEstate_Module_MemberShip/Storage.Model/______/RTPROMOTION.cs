@@ -1,6 +1,5 @@
 using System;
 using SuperMap.RealEstate.MemberShip.Storage.Interface;
-using SuperMap.Framework;
 using System.Runtime.Serialization;
 
 namespace SuperMap.RealEstate.MemberShip.Storage.Model
