@@ -10,6 +10,7 @@ using SuperMap.RealEstate.Web.Utility;
 using SuperMap.RealEstate.MemberShip.History.Business;
 using GARNETO.Common;
 using System.Data.SqlClient;
+using System.Web.UI.WebControls;
 using SuperMap.RealEstate.MemberShip.History.References;
 using SuperMap.RealEstate.MemberShip.History.Interface;
 

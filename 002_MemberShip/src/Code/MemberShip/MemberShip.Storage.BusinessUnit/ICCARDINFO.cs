@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using CommonHelper;
 using SuperMap.RealEstate.MemberShip.Storage.Business;
 using SuperMap.RealEstate.MemberShip.Storage.Interface;
 using SuperMap.RealEstate.MemberShip.Storage.Model;
@@ -59,7 +60,7 @@ namespace SuperMap.RealEstate.MemberShip.Storage.Business
                 this.OPERATE_DATE = DateTime.Now;
             }
             base.Insert();
-            new OPERATELOG(Transaction) { TABLE_NAME = "T_ICCARDINFO", TABLE_ID = this.ICCARDINFO_ID, CHANGE_TYPE = (int)ChangeType.Insert, OPERATEDATE = DateTime.Now }.Insert();
+            new OPERATELOG(Transaction) { TABLE_NAME = "T_ICCARDINFO", TABLE_ID = this.ICCARDINFO_ID, CHANGE_TYPE = (int)ConstValues.TABLECHANGETYPE.插入, OPERATEDATE = DateTime.Now }.Insert();
 
         }
         public override bool Update()
@@ -69,7 +70,7 @@ namespace SuperMap.RealEstate.MemberShip.Storage.Business
                 this.OPERATE_DATE = DateTime.Now;
             }
             bool retValue = base.Update();
-            new OPERATELOG(Transaction) { TABLE_NAME = "T_ICCARDINFO", TABLE_ID = this.ICCARDINFO_ID, CHANGE_TYPE = (int)ChangeType.Update, OPERATEDATE = DateTime.Now }.Insert();
+            new OPERATELOG(Transaction) { TABLE_NAME = "T_ICCARDINFO", TABLE_ID = this.ICCARDINFO_ID, CHANGE_TYPE = (int)ConstValues.TABLECHANGETYPE.更新, OPERATEDATE = DateTime.Now }.Insert();
             return retValue;
         }
         public override void Delete(ValueType keyValue)

@@ -65,9 +65,9 @@ namespace SuperMap.RealEstate.MemberShip.Storage.Business
         /// 个人会员充值代码段
         /// </summary>
         /// <param name="rechargeAmount">充值金额</param>
-        public static Result MemberRecharge(Transaction transaction, MEMBERSHIP MemberWalletModel, Double rechargeAmount)
+        public static CommonHelper.Result MemberRecharge(Transaction transaction, MEMBERSHIP MemberWalletModel, Double rechargeAmount)
         {
-            Result result = new Result();
+            CommonHelper.Result result = new CommonHelper.Result();
 
             if (rechargeAmount <= 0)
             {
@@ -116,9 +116,9 @@ namespace SuperMap.RealEstate.MemberShip.Storage.Business
         /// <summary>
         /// 企业会员充值代码段
         /// </summary>
-        public static Result CompanyRecharge(Transaction transaction, int companyId, Double rechargeAmount)
+        public static CommonHelper.Result CompanyRecharge(Transaction transaction, int companyId, Double rechargeAmount)
         {
-            Result result = new Result();
+            CommonHelper.Result result = new CommonHelper.Result();
 
             if (rechargeAmount <= 0)
             {
