@@ -120,9 +120,9 @@ namespace MemberShip.Stubs
         }
 
         /// <summary>
-        /// 查询为 DataTable；maxRecords 大于 0 时只取从 startRecord 起的这些行
+        /// 查询为 DataSet（一张表）；maxRecords 大于 0 时只取从 startRecord 起的这些行
         /// </summary>
-        public static DataTable Fill(MySqlCommand command, int startRecord, int maxRecords)
+        public static DataSet Fill(MySqlCommand command, int startRecord, int maxRecords)
         {
             DataSet dataSet = new DataSet();
             using (MySqlDataAdapter adapter = new MySqlDataAdapter(command))
@@ -132,7 +132,7 @@ namespace MemberShip.Stubs
                 else
                     adapter.Fill(dataSet, "Table");
             }
-            return dataSet.Tables[0];
+            return dataSet;
         }
 
         /// <summary>
@@ -141,7 +141,7 @@ namespace MemberShip.Stubs
         public static DataTable Query(string sqlString, IDictionary<string, object> parameters, int startRecord, int maxRecords)
         {
             using (MySqlConnection connection = Open("FrameWork"))
-                return Fill(Command(connection, null, sqlString, parameters), startRecord, maxRecords);
+                return Fill(Command(connection, null, sqlString, parameters), startRecord, maxRecords).Tables[0];
         }
     }
 }
