@@ -39,5 +39,46 @@ namespace MemberShip.Tests
             read.Delete();
             Assert.False(approved.Exists());
         }
+
+        [Fact]
+        public void TransactionRollbackLeavesNoRowAndCommitKeepsIt()
+        {
+            Transaction rolledBack = new Transaction();
+            Business.OPERATELOG log = new Business.OPERATELOG(rolledBack);
+            log.TABLE_NAME = "T_TEST";
+            log.Insert();
+            Assert.True(log.Exists());
+            rolledBack.Rollback();
+            Assert.False(new Business.OPERATELOG { OPERATELOG_ID = log.OPERATELOG_ID }.Exists());
+
+            Transaction committed = new Transaction();
+            Business.OPERATELOG kept = new Business.OPERATELOG(committed);
+            kept.TABLE_NAME = "T_TEST";
+            kept.Insert();
+            committed.Commit();
+            Assert.True(new Business.OPERATELOG { OPERATELOG_ID = kept.OPERATELOG_ID }.Exists());
+        }
+
+        [Fact]
+        public void EachColumnTypeRoundTrips()
+        {
+            DateTime date = new DateTime(2026, 12, 10, 8, 30, 15);
+            Business.APPROVED approved = new Business.APPROVED();
+            approved.APPROVED_TYPE = 3;
+            approved.APPROVED_MARK = 1;
+            approved.TIME_EFFICIENCY = 2.75;
+            approved.APPROVED_DATE = date;
+            approved.APPROVED_STAFFNAME = "王五";
+            approved.Insert();
+
+            Business.APPROVED read = new Business.APPROVED();
+            Assert.True(read.Select(approved.APPROVED_ID.Value));
+            Assert.Equal(3, read.APPROVED_TYPE);
+            Assert.Equal((short)1, read.APPROVED_MARK);
+            Assert.Equal(2.75, read.TIME_EFFICIENCY);
+            Assert.Equal(date, read.APPROVED_DATE);
+            Assert.Equal("王五", read.APPROVED_STAFFNAME);
+            Assert.Null(read.APPROVED_INFO);
+        }
     }
 }
