@@ -80,5 +80,22 @@ namespace MemberShip.Tests
             Assert.Equal("王五", read.APPROVED_STAFFNAME);
             Assert.Null(read.APPROVED_INFO);
         }
+
+        [Fact]
+        public void EveryTableInsertsAndSelects()
+        {
+            int tables = 0;
+            foreach (Type type in typeof(Business.COMPANY).Assembly.GetTypes())
+            {
+                if (type.Namespace != typeof(Business.COMPANY).Namespace || type.GetMethod("Select", Type.EmptyTypes) == null)
+                    continue;
+                dynamic record = Activator.CreateInstance(type);
+                record.Insert();
+                Assert.True(record.Select(), type.Name);
+                Assert.NotEqual("", record.KeyID);
+                tables++;
+            }
+            Assert.Equal(17, tables);
+        }
     }
 }
