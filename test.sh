@@ -1,14 +1,11 @@
 #!/usr/bin/env bash
-# 编译全部项目，启动 MariaDB 与服务替身，运行测试，最后打印 “N passed, N failed”
+# 编译全部项目，启动 MariaDB 与服务替身，运行测试并停止二者，最后打印 “N passed, N failed”
 set -euo pipefail
 cd "$(dirname "$0")"
 dotnet build MemberShip.slnx -nologo -v q
-source ./db.sh
-trap 'kill $service_pid 2>/dev/null || true; db_stop' EXIT
-db_start
-mono stubs/Service/bin/Debug/MemberShip.ServiceHost.exe > .tmp/service.log 2>&1 &
-service_pid=$!
-for _ in $(seq 60); do grep -q "服务已启动" .tmp/service.log && break; sleep 0.5; done
+source ./servers.sh
+trap servers_stop EXIT
+servers_start
 runner=$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48)/xunit.console.exe
 set +e
 mono "$runner" tests/MemberShip.Tests/bin/Debug/MemberShip.Tests.dll -noshadow | tee .tmp/test.log

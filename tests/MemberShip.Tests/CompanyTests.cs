@@ -79,7 +79,7 @@ namespace MemberShip.Tests
 
             TreeNodeCollection nodes = new TreeNodeCollection();
             valid.BindingTreeView(nodes, "有效", false, "M1", "Company.aspx", "", true, null, " AND OWNERUNIT_ID = " + ownerUnit);
-            Assert.Equal(1, nodes.Count);
+            Assert.Single(nodes);
             Assert.Equal("【" + valid.COMPANY_CODE + "】绑定有效公司", nodes[0].Text);
             Assert.StartsWith("Company.aspx?COMPANY_ID=" + valid.COMPANY_ID.ToEncrypt(), nodes[0].NavigateUrl);
             Assert.EndsWith("Module_ID=M1", nodes[0].NavigateUrl);
