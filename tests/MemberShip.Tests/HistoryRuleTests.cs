@@ -7,10 +7,34 @@ using History = SuperMap.RealEstate.MemberShip.History.Business;
 namespace MemberShip.Tests
 {
     /// <summary>
-    /// 职责6、7、8：促销、IC 卡与会员关联的操作日志和删除历史
+    /// 职责6、7、8、10：促销、IC 卡与会员关联的操作日志和删除历史，历史记录的存取
     /// </summary>
     public class HistoryRuleTests
     {
+        private class HistoryRecharge : SuperMap.RealEstate.MemberShip.History.References.RECHARGERECORD
+        {
+        }
+
+        [Fact]
+        public void HistoryRechargeRecordStoresAndReads()
+        {
+            DateTime date = new DateTime(2026, 3, 1, 10, 0, 0);
+            HistoryRecharge record = new HistoryRecharge();
+            record.MEMBERSHIP_NAME = "历史会员";
+            record.RECODE_AMOUNT = 30;
+            record.ELECTRONICCODE_DATE = date;
+            record.Insert();
+
+            HistoryRecharge read = new HistoryRecharge();
+            read.RECHARGERECORD_ID_Encrypt = record.RECHARGERECORD_ID_Encrypt;
+            Assert.True(read.Select());
+            Assert.Equal("历史会员", read.MEMBERSHIP_NAME);
+            Assert.Equal(30, read.RECODE_AMOUNT);
+            Assert.Equal(date, read.ELECTRONICCODE_DATE);
+            read.Delete();
+            Assert.False(read.Exists());
+        }
+
         [Fact]
         public void PromotionLogsUnlessNewAndDeleteKeepsHistory()
         {
