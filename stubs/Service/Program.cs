@@ -3,7 +3,6 @@
 using System;
 using System.Configuration;
 using System.ServiceModel;
-using System.ServiceModel.Channels;
 using System.Threading;
 
 namespace MemberShip.ServiceHost
@@ -24,11 +23,7 @@ namespace MemberShip.ServiceHost
             NetTcpBinding binding = new NetTcpBinding(SecurityMode.None);
             binding.MaxReceivedMessageSize = int.MaxValue;
             binding.ReaderQuotas.MaxStringContentLength = int.MaxValue;
-            // Mono 的 TcpChannelListener 偶尔漏接刚到的连接，到接入等待（ReceiveTimeout）超时才取出；
-            // 事务流元素把这一等待定为 10 分钟，故去掉它（服务不用事务流）并缩短等待
-            CustomBinding custom = new CustomBinding(binding) { ReceiveTimeout = TimeSpan.FromSeconds(2) };
-            custom.Elements.Remove<TransactionFlowBindingElement>();
-            host.AddServiceEndpoint(contractType, custom, ConfigurationManager.AppSettings[addressSetting]);
+            host.AddServiceEndpoint(contractType, binding, ConfigurationManager.AppSettings[addressSetting]);
             host.Open();
         }
     }
