@@ -8,6 +8,7 @@ using System.Data;
 using System.Reflection;
 using System.Runtime.Serialization;
 using System.ServiceModel;
+using System.Threading;
 using MemberShip.Stubs;
 
 namespace SuperMap.RealEstate.ServiceModel
@@ -55,11 +56,35 @@ namespace SuperMap.RealEstate.ServiceModel
             ICommunicationObject client;
             if (!_Clients.TryGetValue(clientType, out client))
             {
-                client = createClient();
+                client = Open(createClient);
                 Reflect.Invoke(client, "BeginTransaction");
                 _Clients.Add(clientType, client);
             }
             return client;
+        }
+
+        /// <summary>
+        /// 打开客户端：Mono 的 NetTcp 服务端偶尔漏接新连接，客户端便一直等待应答；限时未打开则弃之，另建客户端再试
+        /// </summary>
+        internal static TClient Open<TClient>(Func<TClient> createClient) where TClient : ICommunicationObject
+        {
+            for (int attempt = 1; ; attempt++)
+            {
+                TClient client = createClient();
+                using (new Timer(state => client.Abort(), null, 10000, Timeout.Infinite))
+                {
+                    try
+                    {
+                        client.Open();
+                    }
+                    catch (Exception) when (attempt < 3)
+                    {
+                        continue;
+                    }
+                }
+                if (client.State == CommunicationState.Opened)
+                    return client;
+            }
         }
 
         /// <summary>
@@ -178,7 +203,7 @@ namespace SuperMap.RealEstate.ServiceModel
         {
             if (_Transaction != null)
                 return Reflect.Invoke(_Transaction.GetClient(typeof(TClient), CreateServerClientWithCertficate), operation, args);
-            TClient client = CreateServerClientWithCertficate();
+            TClient client = Transaction.Open(CreateServerClientWithCertficate);
             try
             {
                 object result = Reflect.Invoke(client, operation, args);
