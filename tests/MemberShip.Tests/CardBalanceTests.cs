@@ -28,6 +28,7 @@ namespace MemberShip.Tests
             Business.CARDBALANCE first = NewBalance(transaction, new DateTime(2026, 1, 31));
             Business.CARDBALANCE second = NewBalance(transaction, new DateTime(2026, 2, 28));
 
+            new Business.RECHARGERECORD(transaction).Insert();
             Assert.Equal("", Business.CARDBALANCE.GetLastJieCunTime(first.KeyID, transaction));
 
             DateTime firstRecharge = new DateTime(2026, 1, 5, 9, 0, 0);
