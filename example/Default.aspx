@@ -21,5 +21,6 @@
     <% foreach (var item in UserTypes) { %><option value="<%= item.Value %>"><%= HttpUtility.HtmlEncode(item.Text) %></option><% } %>
   </select>
   <ms:Info ID="Info" runat="server" />
+  <ms:Info ID="Info2" runat="server" />
 </body>
 </html>

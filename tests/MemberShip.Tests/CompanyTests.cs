@@ -76,6 +76,10 @@ namespace MemberShip.Tests
             valid.BindingDropDownList(items, "绑定", true, "", ownerUnit);
             Assert.Single(items);
             Assert.Equal("绑定有效公司", items[0].Text);
+            items.Clear();
+            valid.BindingDropDownList(items, "绑定", false, "", ownerUnit);
+            Assert.True(items[0].Enabled);
+            Assert.False(items[1].Enabled);
 
             TreeNodeCollection nodes = new TreeNodeCollection();
             valid.BindingTreeView(nodes, "有效", false, "M1", "Company.aspx", "", true, null, " AND OWNERUNIT_ID = " + ownerUnit);
@@ -83,6 +87,9 @@ namespace MemberShip.Tests
             Assert.Equal("【" + valid.COMPANY_CODE + "】绑定有效公司", nodes[0].Text);
             Assert.StartsWith("Company.aspx?COMPANY_ID=" + valid.COMPANY_ID.ToEncrypt(), nodes[0].NavigateUrl);
             Assert.EndsWith("Module_ID=M1", nodes[0].NavigateUrl);
+            nodes.Clear();
+            valid.BindingTreeView(nodes, "", false, "M1", "", "", true, ownerUnit);
+            Assert.Single(nodes);
         }
     }
 }

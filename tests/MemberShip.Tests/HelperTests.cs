@@ -77,6 +77,9 @@ namespace MemberShip.Tests
             string subTypes = "";
             Business.CommonHelper.GetSubType(ref subTypes, "UserType", "1", "", true, null);
             Assert.Equal("2,3,4", subTypes);
+            string quotedTypes = "";
+            Business.CommonHelper.GetSubType(ref quotedTypes, "UserType", "1", "总'公司", true, null);
+            Assert.Equal("", quotedTypes);
             Assert.Equal(4, Business.CommonHelper.GetBindingDataSource("", "UserType", null).Rows.Count);
             Assert.Equal(2, Business.CommonHelper.GetBindingDataSource("2", "User", null).Rows.Count);
             Assert.Single(Business.CommonHelper.GetBindingDataSource("", "User", null, "离职").Rows);
@@ -92,6 +95,9 @@ namespace MemberShip.Tests
             Business.CommonHelper.BindingUserTreeView("2", users, "", null);
             Assert.Equal(2, users.Count);
             Assert.Equal("&nbsp;离职员工[<a style=\"color:Red\">无效</a>]", users[1].Text);
+            users.Clear();
+            Business.CommonHelper.BindingUserTreeView("2", users, "离'职", null);
+            Assert.Empty(users);
         }
     }
 }

@@ -89,6 +89,7 @@ namespace MemberShip.Tests
             AssertBoth(html, "GoodsProvinceCode", "");
             AssertBoth(html, "WholeServerpartID", "1");
             AssertBoth(html, "UserProvinceUnit", "安徽驿达");
+            Assert.Equal("安徽驿达", Value(html, "Info2.UserProvinceUnit"));
             AssertBoth(html, "IsMasterAccount", "True");
             Assert.Equal(master.COMPANY_ID + "," + other.COMPANY_ID, Value(html, "CompanyIDS"));
             Assert.Contains("<option value=\"" + master.COMPANY_ID + "\">主账号公司</option>", html);

@@ -48,7 +48,7 @@ namespace MemberShip.Tests
             Assert.Equal(100, result.Result_Code);
             Assert.Equal(50.13, Balance(member));
             Business.RECHARGERECORD record = new Business.RECHARGERECORD().FillCollection("WHERE MEMBERSHIP_ID = " + member.MEMBERSHIP_ID)[0];
-            Assert.Equal(50.126, record.RECODE_AMOUNT);
+            Assert.Equal(50.13, record.RECODE_AMOUNT);
             Assert.Equal((short)CommonHelper.ConstValues.RECODETYPE.在线充值, record.RECODE_TYPE);
             Assert.Equal(member.MEMBERSHIP_CARD, record.MEMBERSHIP_CARD);
         }

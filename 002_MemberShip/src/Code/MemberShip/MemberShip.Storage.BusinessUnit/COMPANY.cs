@@ -131,7 +131,7 @@ namespace SuperMap.RealEstate.MemberShip.Storage.Business
 
                 if (li.Value==disabledValue) continue;
                 if (status == false)
-                    if (dr["COMPANY_STATE"].ToString() != "1")
+                    if (dr["COMPANY_STATE"].ToString() != "1000")
                     { li.Enabled = false; }
                 items.Add(li);
             }
@@ -149,7 +149,7 @@ namespace SuperMap.RealEstate.MemberShip.Storage.Business
         /// <param name="IsValid"></param>
         public void BindingTreeView(TreeNodeCollection nodes, string obscureName, bool withChildNodes, string ID_Encrypt, string NodeUrl, string NodeUrlParam, bool IsValid, int? _Province_code = null,string sqlWhere="")
         {
-            DataTable dt = GetBindingDataSource(string.Empty, IsValid, null, sqlWhere);
+            DataTable dt = GetBindingDataSource(string.Empty, IsValid, _Province_code, sqlWhere);
 
             foreach (DataRow dr in dt.Rows)
             {

@@ -182,9 +182,9 @@ namespace SuperMap.RealEstate.MemberShip.Storage.Business
         {
             if (_SearchDataTable == null)
                 _SearchDataTable = GetCommodityTypeDataSource(DataType, _Transaction);//自己判断查询
-            string expression = "AUTOTYPE_PID = '" + Pid + "'" + ((obscureName == "") ? "" : " AND AUTOTYPE_NAME LIKE '" + obscureName + "'");//不会添加T_AUTOTYPE AS
+            string expression = "AUTOTYPE_PID = '" + Pid + "'" + ((obscureName == "") ? "" : " AND AUTOTYPE_NAME LIKE '" + obscureName.Replace("'", "''") + "'");//不会添加T_AUTOTYPE AS
             if (DataType == "UserType")
-                expression = "UserType_PID = " + Pid + ((obscureName == "") ? "" : " AND UserType_NAME LIKE '" + obscureName + "'");
+                expression = "UserType_PID = " + Pid + ((obscureName == "") ? "" : " AND UserType_NAME LIKE '" + obscureName.Replace("'", "''") + "'");
 
             DataRow[] subDataSource = _SearchDataTable.Select(expression);
             if (subDataSource.Length == 0)
@@ -349,7 +349,7 @@ namespace SuperMap.RealEstate.MemberShip.Storage.Business
             TreeNode tn;
             //筛选表格
             QueryString = string.IsNullOrEmpty(typeid) ? "" : "UserType_ID = " + typeid
-                                    + (string.IsNullOrEmpty(obscureName) ? "" : " and User_Name like '%" + obscureName + "%'");
+                                    + (string.IsNullOrEmpty(obscureName) ? "" : " and User_Name like '%" + obscureName.Replace("'", "''") + "%'");
 
             foreach (DataRow dr in _DataTable.Select(QueryString, "USER_INDEX,USER_ID"))
             {

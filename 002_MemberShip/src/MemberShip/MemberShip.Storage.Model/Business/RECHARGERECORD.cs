@@ -81,7 +81,7 @@ namespace SuperMap.RealEstate.MemberShip.Storage.Business
             {
                 RECHARGERECORD Record = new RECHARGERECORD(transaction);
                 Record.MEMBERSHIP_ID = MemberWalletModel.MEMBERSHIP_ID;
-                Record.RECODE_AMOUNT = rechargeAmount;
+                Record.RECODE_AMOUNT = Math.Round(rechargeAmount, 2);
                 Record.RECODE_TYPE = (short)ConstValues.RECODETYPE.在线充值;
                 Record.MEMBERSHIP_CARD = MemberWalletModel.MEMBERSHIP_CARD;
                 Record.MEMBERSHIP_NAME = MemberWalletModel.MEMBERSHIP_NAME;

@@ -97,7 +97,7 @@ namespace SuperMap.RealEstate.MemberShip.Storage.UI
                         {
                             WholeServerpartID = wholeserverpart.KeyID;
                         }
-                        if (serverpart.PROVINCE_CODE.ToString() != _PROVINCE_ID.ToEncrypt())
+                        if (serverpart.PROVINCE_CODE.ToString() != _PROVINCE_ID)
                         {
                             GoodsProvinceCode = HighWay.Storage.Business.CommonHelper.GetProvinceCode(serverpart.PROVINCE_CODE, Transaction);
                         }
@@ -148,9 +148,9 @@ namespace SuperMap.RealEstate.MemberShip.Storage.UI
                 }
                 #endregion
             }
-            catch
+            catch (Exception ex)
             {
-
+                LogUtil.WriteLog(ex, "页面初始化异常", DateTime.Now.ToString("yyyyMMddHHmmss_") + "Ex");
             }
             base.OnInit(e);
         }

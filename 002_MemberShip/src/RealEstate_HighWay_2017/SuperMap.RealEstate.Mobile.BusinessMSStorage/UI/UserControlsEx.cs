@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Web;
+using GARNETO.Common;
 using SuperMap.RealEstate.FrameWork.Business;
 using SuperMap.RealEstate.ServiceModel;
 using SuperMap.RealEstate.Web.UI;
@@ -68,9 +69,9 @@ namespace SuperMap.RealEstate.MemberShip.Storage.UI
                         Page.PassportInfo.ProvinceUnit = db.Rows[0]["PROVINCE_UNIT"].ToString();
                         Page.PassportInfo.UserMobilephone = db.Rows[0]["USER_MOBILEPHONE"].ToString();
                         Page.PassportInfo.ProvinceCode = db.Rows[0]["USER_PROVINCE"].ToString();
-                        UserProvinceUnit = Page.PassportInfo.ProvinceUnit;
                     }
                 }
+                UserProvinceUnit = Page.PassportInfo.ProvinceUnit;
 
 
                 #region 服务器标示/报件逻辑
@@ -102,7 +103,7 @@ namespace SuperMap.RealEstate.MemberShip.Storage.UI
                         {
                             WholeServerpartID = wholeserverpart.KeyID;
                         }
-                        if (serverpart.PROVINCE_CODE.ToString() != _PROVINCE_ID.ToEncrypt())
+                        if (serverpart.PROVINCE_CODE.ToString() != _PROVINCE_ID)
                         {
                             GoodsProvinceCode = HighWay.Storage.Business.CommonHelper.GetProvinceCode(serverpart.PROVINCE_CODE, Transaction);
                         }
@@ -149,9 +150,9 @@ namespace SuperMap.RealEstate.MemberShip.Storage.UI
                 }
                 #endregion
             }
-            catch
+            catch (Exception ex)
             {
-
+                LogUtil.WriteLog(ex, "控件初始化异常", DateTime.Now.ToString("yyyyMMddHHmmss_") + "Ex");
             }
             base.OnInit(e);
         }
