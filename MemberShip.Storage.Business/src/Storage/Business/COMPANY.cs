@@ -158,7 +158,7 @@ namespace SuperMap.RealEstate.MemberShip.Storage.Business
                 tn.Text = (string.IsNullOrWhiteSpace(dr["COMPANY_CODE"].ToString()) ? "" : "【" + dr["COMPANY_CODE"].ToString() + "】") + dr["COMPANY_NAME"].ToString();
                 if (NodeUrl != "")
                 {
-                    tn.NavigateUrl = UriHelper.AddRequestToUrl(NodeUrl + "?COMPANY_ID=" + ((dr["COMPANY_ID"].ToEncrypt())) + NodeUrlParam, "Module_ID", ID_Encrypt);
+                    tn.NavigateUrl = UriHelper.AddRequestToUrl(NodeUrl + "?COMPANY_ID=" + dr["COMPANY_ID"].ToEncrypt() + NodeUrlParam, "Module_ID", ID_Encrypt);
                 }
                 tn.Value = dr["COMPANY_ID"].ToString();
                 tn.ImageToolTip = "COMPANY";

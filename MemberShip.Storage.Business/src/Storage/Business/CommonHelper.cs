@@ -97,8 +97,7 @@ namespace SuperMap.RealEstate.MemberShip.Storage.Business
         }
         public static bool ControlsSettingValue(Control Control, DataTable dt, DataColumn dc)
         {
-            bool b = true;
-            b = ControlValueMethod(Control, dt, dc);
+            bool b = ControlValueMethod(Control, dt, dc);
             if (Control.Controls.Count == 0)
                 return b;
             foreach (Control item in Control.Controls)
@@ -268,7 +267,6 @@ namespace SuperMap.RealEstate.MemberShip.Storage.Business
             foreach (DataRow dr in dataRows)
             {
                 if (dr[_PId.ColumnName].ToString() != pid) continue;
-                var higher = disabled;
                 li = new ListItemEx
                 {
                     Value = dr[_ID.ColumnName].ToString(),
@@ -278,7 +276,7 @@ namespace SuperMap.RealEstate.MemberShip.Storage.Business
                     li.Enabled = false;
 
                 items.Add(li);
-                BindingDropDownList(dataRows, dr[_ID.ColumnName].ToString(), items, DataType, disabledValue, level + 1, higher);
+                BindingDropDownList(dataRows, dr[_ID.ColumnName].ToString(), items, DataType, disabledValue, level + 1, disabled);
             }
         }
 
@@ -305,7 +303,7 @@ namespace SuperMap.RealEstate.MemberShip.Storage.Business
                 tn.Text = "&nbsp;" + dr["UserType_Name"].ToString();
                 if (!string.IsNullOrEmpty(navigatePage))
                 {
-                    tn.NavigateUrl = UriHelper.AddRequestToUrl(navigatePage + "?ID=" + ((dr["UserType_ID"].ToEncrypt())), "Module_ID", ID_Encrypt);
+                    tn.NavigateUrl = UriHelper.AddRequestToUrl(navigatePage + "?ID=" + dr["UserType_ID"].ToEncrypt(), "Module_ID", ID_Encrypt);
                 }
                 else
                 {
@@ -362,7 +360,7 @@ namespace SuperMap.RealEstate.MemberShip.Storage.Business
                 tn.Value = dr["User_ID"].ToString();
                 if (!string.IsNullOrEmpty(navigatePage))
                 {
-                    tn.NavigateUrl = UriHelper.AddRequestToUrl(navigatePage + "?ID=" + ((dr["User_ID"].ToEncrypt())), "Module_ID", ID_Encrypt);
+                    tn.NavigateUrl = UriHelper.AddRequestToUrl(navigatePage + "?ID=" + dr["User_ID"].ToEncrypt(), "Module_ID", ID_Encrypt);
                 }
                 else
                 {

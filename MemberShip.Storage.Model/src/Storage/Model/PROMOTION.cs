@@ -89,7 +89,7 @@ namespace SuperMap.RealEstate.MemberShip.Storage.Model
 		{
 			set
 			{
-                if ((int?)_SALESPROMOTE_VIP != (int?)value)
+                if (_SALESPROMOTE_VIP != value)
                 {
                     _SALESPROMOTE_VIP = value;
                     _Modify_SALESPROMOTE_VIP = true;
@@ -117,7 +117,7 @@ namespace SuperMap.RealEstate.MemberShip.Storage.Model
 		{
 			set
 			{
-                if ((int?)_SALESPROMOTE_STATE != (int?)value)
+                if (_SALESPROMOTE_STATE != value)
                 {
                     _SALESPROMOTE_STATE = value;
                     _Modify_SALESPROMOTE_STATE = true;

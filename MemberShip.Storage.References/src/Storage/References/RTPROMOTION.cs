@@ -289,7 +289,7 @@ namespace SuperMap.RealEstate.MemberShip.Storage.References
         /// </summary>
         public bool Exists()
         {
-            return base.Exists((int)RTPROMOTION_ID.Value);
+            return base.Exists(RTPROMOTION_ID.Value);
         }
 
         /// <summary>
@@ -297,7 +297,7 @@ namespace SuperMap.RealEstate.MemberShip.Storage.References
         /// </summary>
         public override bool Select()
         {
-            return base.Select((int)RTPROMOTION_ID.Value);
+            return base.Select(RTPROMOTION_ID.Value);
         }
             
         /// <summary>
@@ -305,7 +305,7 @@ namespace SuperMap.RealEstate.MemberShip.Storage.References
         /// </summary>
         public override void Delete()
         {
-            base.Delete((int)RTPROMOTION_ID.Value);
+            base.Delete(RTPROMOTION_ID.Value);
         }
     }
 }

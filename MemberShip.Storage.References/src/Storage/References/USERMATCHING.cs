@@ -290,7 +290,7 @@ namespace SuperMap.RealEstate.MemberShip.Storage.References
         /// </summary>
         public bool Exists()
         {
-            return base.Exists((int)USERMATCHING_ID.Value);
+            return base.Exists(USERMATCHING_ID.Value);
         }
 
         /// <summary>
@@ -298,7 +298,7 @@ namespace SuperMap.RealEstate.MemberShip.Storage.References
         /// </summary>
         public override bool Select()
         {
-            return base.Select((int)USERMATCHING_ID.Value);
+            return base.Select(USERMATCHING_ID.Value);
         }
             
         /// <summary>
@@ -306,7 +306,7 @@ namespace SuperMap.RealEstate.MemberShip.Storage.References
         /// </summary>
         public override void Delete()
         {
-            base.Delete((int)USERMATCHING_ID.Value);
+            base.Delete(USERMATCHING_ID.Value);
         }
     }
 }
