@@ -55,11 +55,11 @@ namespace SuperMap.RealEstate.MemberShip.Storage.Business
             Dictionary<string, object> parameters = new Dictionary<string, object>();
             parameters.Add(":CARDBALANCE_ID", currentId);
 
-            DataTable stable = new CARDBALANCE(trans).ExecuteDataTable(sql, parameters);
+            DataTable balanceTb = new CARDBALANCE(trans).ExecuteDataTable(sql, parameters);
 
-            if (stable.Rows.Count > 0)
+            if (balanceTb.Rows.Count > 0)
             {
-                jieCunTime = stable.Rows[0]["BALANCE_DATE"].ToString();
+                jieCunTime = balanceTb.Rows[0]["BALANCE_DATE"].ToString();
             }
             else//如果荐存首次荐存
             {

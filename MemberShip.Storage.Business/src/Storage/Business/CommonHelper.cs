@@ -156,12 +156,12 @@ namespace SuperMap.RealEstate.MemberShip.Storage.Business
             DataTable CommonDictionaryData = new MEMBERSHIP(transaction).ExecuteDataTable(fullSqlString, null, 0, 0);
             try
             {
-                Dictionary<string, string> PageDicionaryText = new Dictionary<string, string>();
+                Dictionary<string, string> PageDictionaryText = new Dictionary<string, string>();
                 foreach (DataRow dr in CommonDictionaryData.Rows)
                 {
-                    PageDicionaryText.Add(dr[0].ToString(), dr[1].ToString());
+                    PageDictionaryText.Add(dr[0].ToString(), dr[1].ToString());
                 }
-                ReToDic.Add(KeyName, PageDicionaryText);
+                ReToDic.Add(KeyName, PageDictionaryText);
                 return ReToDic;
             }
             catch
@@ -291,7 +291,7 @@ namespace SuperMap.RealEstate.MemberShip.Storage.Business
         }
         public static void BindingUserTypeTreeView(string typeid, TreeNodeCollection nodes, string obscureName, bool withChildNodes, string ID_Encrypt, Transaction _Transaction,
                                                                                             string navigatePage = "", DataTable _DataTable = null, bool ShowState = false
-                                                                                            , string ChileobscureName = "", DataTable ChileTable = null, string ChildPage = "")
+                                                                                            , string ChildObscureName = "", DataTable ChildTable = null, string ChildPage = "")
         {
             if (_DataTable == null)
                 _DataTable = GetBindingDataSource("", "UserType", _Transaction);
@@ -318,7 +318,7 @@ namespace SuperMap.RealEstate.MemberShip.Storage.Business
                 if (!string.IsNullOrEmpty(obscureName) | withChildNodes)
                 {
                     BindingUserTypeTreeView(dr["UserType_ID"].ToString(), tn.ChildNodes, obscureName, withChildNodes, ID_Encrypt, _Transaction, navigatePage, _DataTable, ShowState,
-                                            ChileobscureName, ChileTable, ChildPage);//递归
+                                            ChildObscureName, ChildTable, ChildPage);//递归
                 }
                 if (!string.IsNullOrEmpty(obscureName) | ShowState)
                 {
@@ -336,7 +336,7 @@ namespace SuperMap.RealEstate.MemberShip.Storage.Business
                 }
             }
             if (ShowState)//加入人员
-                BindingUserTreeView(typeid, nodes, ChileobscureName, _Transaction, ChileTable, ChildPage, ID_Encrypt);
+                BindingUserTreeView(typeid, nodes, ChildObscureName, _Transaction, ChildTable, ChildPage, ID_Encrypt);
         }
         public static void BindingUserTreeView(string typeid, TreeNodeCollection nodes, string obscureName, Transaction _Transaction,
             DataTable _DataTable = null, string navigatePage = "", string ID_Encrypt = "")

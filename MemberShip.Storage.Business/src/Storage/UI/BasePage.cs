@@ -164,15 +164,15 @@ namespace SuperMap.RealEstate.MemberShip.Storage.UI
         {
             if (string.IsNullOrEmpty(_UserProvinceUnit))
             {
-                string strReportFTile = "";
+                string strReportTitle = "";
                 try
                 {
-                    strReportFTile = System.Configuration.ConfigurationManager.AppSettings["bReportTiTle"].TryParseToString();
+                    strReportTitle = System.Configuration.ConfigurationManager.AppSettings["bReportTiTle"].TryParseToString();
 
 
-                    if (strReportFTile.Contains("|") || strReportFTile.Contains(","))
+                    if (strReportTitle.Contains("|") || strReportTitle.Contains(","))
                     {
-                        foreach (string dataItem in strReportFTile.Split(','))
+                        foreach (string dataItem in strReportTitle.Split(','))
                         {
                             if (dataItem.Contains(GoodsProvinceCode))
                             {
@@ -182,7 +182,7 @@ namespace SuperMap.RealEstate.MemberShip.Storage.UI
                     }
                     else
                     {
-                        _UserProvinceUnit = strReportFTile.Split('|')[0];
+                        _UserProvinceUnit = strReportTitle.Split('|')[0];
                     }
                 }
                 catch (Exception ex)
@@ -192,7 +192,7 @@ namespace SuperMap.RealEstate.MemberShip.Storage.UI
 
                 try
                 {
-                    if (string.IsNullOrEmpty(strReportFTile))
+                    if (string.IsNullOrEmpty(strReportTitle))
                     {
                         _UserProvinceUnit = System.Configuration.ConfigurationManager.AppSettings["bCompanyName"].TryParseToString();
                     }
